@@ -1,0 +1,9 @@
+using System.Windows;
+
+
+namespace WpfApplication34
+{
+    public partial class App : Application
+    {
+    }
+}
